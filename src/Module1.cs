@@ -36,10 +36,10 @@ internal partial class Module1
 	internal static ulong __exit_list_size_app_domain;
 
 	[FixedAddressValueType]
-	internal unsafe static delegate*<void> *__onexitbegin_app_domain;
+	internal unsafe static void *__onexitbegin_app_domain;
 
 	[FixedAddressValueType]
-	internal unsafe static delegate*<void> *__onexitend_app_domain;
+	internal unsafe static void *__onexitend_app_domain;
 
 	[FixedAddressValueType]
 	internal static int lockRefCount;
@@ -59,8 +59,10 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
 	public static extern void Sleep(uint p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
-	public static extern void ThrowModuleLoadException(string p0, Exception p1);
+	public static void ThrowModuleLoadException(string p0, Exception p1)
+	{
+		throw new b.ModuleLoadException(p0, p1);
+	}
 
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
 	public static extern void ThrowModuleLoadException(string p0);
@@ -68,13 +70,22 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
 	public static extern void RunNativeStartupStep();
 
-	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
-	public static extern void ThrowNestedModuleLoadException(Exception p0, Exception p1);
+	public static void ThrowNestedModuleLoadException(Exception p0, Exception p1)
+	{
+		// The first failure stays the inner exception; the one that cleanup raised rides along.
+		b.ModuleLoadException exception = new b.ModuleLoadException("The C++ module failed to load, and cleanup after the failure failed too.\n", p0);
+		exception.Data["CleanupException"] = p1;
+		throw exception;
+	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
-	public static extern void RegisterModuleUninitializer(EventHandler p0);
+	public static void RegisterModuleUninitializer(EventHandler p0)
+	{
+		// The default domain raises no DomainUnload, so process exit runs the handler too.
+		AppDomain.CurrentDomain.DomainUnload += p0;
+		AppDomain.CurrentDomain.ProcessExit += p0;
+	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
+	[MethodImpl(MethodImplOptions.Unmanaged), System.Runtime.InteropServices.DllImport("modulenative", CallingConvention = CallingConvention.Cdecl, EntryPoint = "_cexit", SetLastError = true), SuppressUnmanagedCodeSecurity]
 	public static extern void _cexit();
 
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
@@ -92,7 +103,7 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
 	public unsafe static extern void *@new(ulong p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
+	[MethodImpl(MethodImplOptions.Unmanaged), System.Runtime.InteropServices.DllImport("modulenative", CallingConvention = CallingConvention.Cdecl, EntryPoint = "delete", SetLastError = true), SuppressUnmanagedCodeSecurity]
 	public unsafe static extern void delete(void *p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
@@ -104,10 +115,10 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
 	public unsafe static extern void DestroyStdException(std.exception *p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
+	[MethodImpl(MethodImplOptions.Unmanaged), System.Runtime.InteropServices.DllImport("modulenative", CallingConvention = CallingConvention.Cdecl, EntryPoint = "_encode_pointer", SetLastError = true), SuppressUnmanagedCodeSecurity]
 	public unsafe static extern void *_encode_pointer(void *p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
+	[MethodImpl(MethodImplOptions.Unmanaged), System.Runtime.InteropServices.DllImport("modulenative", CallingConvention = CallingConvention.Cdecl, EntryPoint = "_decode_pointer", SetLastError = true), SuppressUnmanagedCodeSecurity]
 	public unsafe static extern void *_decode_pointer(void *p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
@@ -143,7 +154,7 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
 	public unsafe static extern int __CxxDetectRethrow(void *p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
+	[MethodImpl(MethodImplOptions.Unmanaged), System.Runtime.InteropServices.DllImport("modulenative", CallingConvention = CallingConvention.Cdecl, EntryPoint = "DestroyQpidException", SetLastError = true), SuppressUnmanagedCodeSecurity]
 	public unsafe static extern void DestroyQpidException(qpid.Exception *p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
@@ -278,7 +289,7 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
 	public unsafe static extern void FutureWait(qpid.client.Future *p0, qpid.client.SessionImpl *p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
+	[MethodImpl(MethodImplOptions.Unmanaged), System.Runtime.InteropServices.DllImport("modulenative", CallingConvention = CallingConvention.Cdecl, EntryPoint = "DestroySessionBase", SetLastError = true), SuppressUnmanagedCodeSecurity]
 	public unsafe static extern void DestroySessionBase(qpid.client.SessionBase_0_10 *p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
@@ -290,7 +301,7 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
 	public unsafe static extern qpid.client.Session_0_10 *ConnectionNewSession(qpid.client.Connection *p0, qpid.client.Session_0_10 *p1, std.w *p2, uint p3);
 
-	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
+	[MethodImpl(MethodImplOptions.Unmanaged), System.Runtime.InteropServices.DllImport("modulenative", CallingConvention = CallingConvention.Cdecl, EntryPoint = "DestroyCompletion", SetLastError = true), SuppressUnmanagedCodeSecurity]
 	public unsafe static extern void DestroyCompletion(qpid.client.Completion *p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
@@ -378,7 +389,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	public unsafe static extern bool BitTestAndSet(int *p0, int p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), System.Runtime.InteropServices.DllImport("modulenative", EntryPoint = "TimedMutexUnlock"), SuppressUnmanagedCodeSecurity]
 	public unsafe static extern void TimedMutexUnlock(boost.detail.basic_timed_mutex *p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
@@ -579,7 +590,7 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
 	public unsafe static extern void *GetCurrentProcess();
 
-	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
+	[MethodImpl(MethodImplOptions.Unmanaged), System.Runtime.InteropServices.DllImport("modulenative", CallingConvention = CallingConvention.Cdecl, EntryPoint = "CloseHandle", SetLastError = true), SuppressUnmanagedCodeSecurity]
 	public unsafe static extern int CloseHandle(void *p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]

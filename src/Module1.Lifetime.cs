@@ -1,0 +1,226 @@
+using System;
+using System.Security;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+internal partial class Module1
+{
+	// Live app domains of this module: Initialize counts up, Cleanup and DomainUnload count down.
+	[FixedAddressValueType]
+	internal static int lg;
+
+	// The loader reasons IsSafeForManagedCode reads. Nothing records one on this platform, so
+	// both stay uint.MaxValue, which stands for none.
+	[FixedAddressValueType]
+	internal static uint __native_dllmain_reason = uint.MaxValue;
+
+	[FixedAddressValueType]
+	internal static uint __native_vcclrit_reason = uint.MaxValue;
+
+	[FixedAddressValueType]
+	internal static __enative_startup_state __native_startup_state;
+
+	// Per-process stage done.
+	[FixedAddressValueType]
+	internal static bool lc;
+
+	// Native stage done.
+	[FixedAddressValueType]
+	internal static bool lf;
+
+	// Native stage ran from the module's start, so teardown owes _cexit.
+	[FixedAddressValueType]
+	internal static bool lj;
+
+	// Begin and end of the process exit list, both encoded, and its capacity.
+	[FixedAddressValueType]
+	internal unsafe static void *nh;
+
+	[FixedAddressValueType]
+	internal unsafe static void *ni;
+
+	[FixedAddressValueType]
+	internal static ulong ng;
+
+	/// <summary>
+	/// The module's start: it runs the first time Module1 is used.
+	/// </summary>
+	unsafe static Module1()
+	{
+		b.LanguageSupport support;
+		ConstructLanguageSupport(&support);
+		try
+		{
+			Initialize(&support);
+		}
+		finally
+		{
+			DestroyLanguageSupport(&support);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.Unmanaged), System.Runtime.InteropServices.DllImport("modulenative", CallingConvention = CallingConvention.Cdecl, EntryPoint = "bek", SetLastError = true), SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void bek(std.bx *p0);
+
+	[MethodImpl(MethodImplOptions.Unmanaged), System.Runtime.InteropServices.DllImport("modulenative", CallingConvention = CallingConvention.Cdecl, EntryPoint = "bgi", SetLastError = true), SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void bgi(boost.optional_detail.dz *p0);
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static bool bbc()
+	{
+		// The module has per-process initialization.
+		return true;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static bool bbd()
+	{
+		// The module has native initialization.
+		return true;
+	}
+
+	/// <summary>
+	/// The start's work. Each stage first records the message that names it, so a failure is
+	/// reported with that text, and moves its progress field from NotStarted to Finished.
+	/// </summary>
+	internal unsafe static void bbt(b.LanguageSupport *support)
+	{
+		ResetDomainInitialized();
+		ResetDomainUninitialized();
+		ResetIsDefaultDomain();
+		ResetVtablesProgress();
+		ResetNativeProgress();
+		ResetPerProcessProgress();
+		ResetPerAppDomainProgress();
+		isDefaultDomain = AppDomain.CurrentDomain.IsDefaultAppDomain();
+
+		SetErrorMessage((c*)support, "The C++ module failed to load during vtable initialization.\n");
+		vtablesProgress = b.Progress.State.Started;
+		// No native vtables need fixing up here, so the stage has nothing more to run.
+		vtablesProgress = b.Progress.State.Finished;
+
+		if (isDefaultDomain)
+		{
+			SetErrorMessage((c*)support, "The C++ module failed to load during native initialization.\n");
+			InitializeNative();
+			SetErrorMessage((c*)support, "The C++ module failed to load during process initialization.\n");
+			InitializePerProcess();
+		}
+		else if (NeedsInitialization())
+		{
+			InitializeDefaultAppDomain(support);
+		}
+
+		SetErrorMessage((c*)support, "The C++ module failed to load during appdomain initialization.\n");
+		perAppDomainProgress = b.Progress.State.Started;
+		_initatexit_app_domain();
+		perAppDomainProgress = b.Progress.State.Finished;
+
+		domainInitialized = 1;
+		InitializeUninitializer(support);
+	}
+
+	/// <summary>
+	/// The default domain's part. Statics are per app domain here, so it runs where it is called.
+	/// </summary>
+	internal static void bbf()
+	{
+		InitializeNative();
+		InitializePerProcess();
+	}
+
+	internal static void InitializeNative()
+	{
+		nativeProgress = b.Progress.State.Started;
+		if (bbd() && !lf)
+		{
+			if (!IsSafeForManagedCode())
+			{
+				throw new InvalidOperationException("Managed code cannot run inside a loader attach or detach.");
+			}
+			__native_startup_state = __enative_startup_state.__initializing;
+			__native_startup_state = __enative_startup_state.__initialized;
+			lf = true;
+			lj = true;
+		}
+		nativeProgress = b.Progress.State.Finished;
+	}
+
+	internal static void InitializePerProcess()
+	{
+		perProcessProgress = b.Progress.State.Started;
+		if (bbc() && !lc)
+		{
+			_initatexit_m();
+			lc = true;
+		}
+		perProcessProgress = b.Progress.State.Finished;
+	}
+
+	/// <summary>
+	/// Process-wide teardown, run when the last domain goes.
+	/// </summary>
+	internal unsafe static void bbw()
+	{
+		UninitializeDefaultDomain(null);
+	}
+
+	internal unsafe static void _app_exit_callback()
+	{
+		RunExitList(ref __onexitbegin_app_domain, ref __onexitend_app_domain);
+		__exit_list_size_app_domain = 0ul;
+	}
+
+	internal unsafe static void _exit_callback()
+	{
+		RunExitList(ref nh, ref ni);
+		ng = 0ul;
+	}
+
+	/// <summary>
+	/// Calls an exit list's encoded entries newest first, frees its table and releases the lock
+	/// that set it up. Nothing happens when no table is set up.
+	/// </summary>
+	internal unsafe static void RunExitList(ref void *begin, ref void *end)
+	{
+		if (begin == null)
+		{
+			return;
+		}
+		void **first = (void**)_decode_pointer(begin);
+		void **entry = (void**)_decode_pointer(end);
+		while (entry > first)
+		{
+			entry--;
+			((delegate*<void>)_decode_pointer(*entry))();
+		}
+		Marshal.FreeHGlobal(new IntPtr(first));
+		begin = null;
+		end = null;
+		DestructLock();
+	}
+
+	internal unsafe static void bcw(object lockObject)
+	{
+		lockHandle = GCHandle.ToIntPtr(GCHandle.Alloc(lockObject)).ToPointer();
+	}
+
+	internal static object bcx()
+	{
+		ValueType handle = GetLockHandle();
+		return handle == null ? null : ((GCHandle)handle).Target;
+	}
+
+	internal unsafe static void bcy()
+	{
+		((GCHandle)GetLockHandle()).Free();
+		lockHandle = null;
+	}
+
+	internal unsafe static int IsEqualGUID(_GUID *guidOne, _GUID *guidOther)
+	{
+		long *one = (long*)guidOne;
+		long *other = (long*)guidOther;
+		return one[0] == other[0] && one[1] == other[1] ? 1 : 0;
+	}
+}
