@@ -77,6 +77,13 @@ public unsafe class NativeHelperTests
 
 	private static void* Block() => Marshal.AllocHGlobal(16).ToPointer();
 
+	private static void ReleasesAndClearsOwnedBlock(Action<IntPtr> destroy)
+	{
+		void* owned = Block();
+		destroy(new IntPtr(&owned));
+		Assert.True(owned == null);
+	}
+
 	[Fact]
 	public void ReleasingNativeObjectsFreesWhatTheyOwn()
 	{
@@ -88,25 +95,12 @@ public unsafe class NativeHelperTests
 		owned = Block();
 		Module1.ReleaseOwnedPointer((std.kd*)&owned);
 		Module1.Deallocate(null, (boost.hz*)Block(), 1ul);
-
-		owned = Block();
-		Module1.DestroySession((qpid.client.Session_0_10*)&owned);
-		Assert.True(owned == null);
-		owned = Block();
-		Module1.DestroyXaResultCompletion((qpid.client.ba*)&owned);
-		Assert.True(owned == null);
-		owned = Block();
-		Module1.DestroyClosedException((qpid.ClosedException*)&owned);
-		Assert.True(owned == null);
-		owned = Block();
-		Module1.DestroySequenceSet((qpid.framing.SequenceSet*)&owned);
-		Assert.True(owned == null);
-		owned = Block();
-		Module1.DestroyRangeContainer((qpid.bf*)&owned);
-		Assert.True(owned == null);
-		owned = Block();
-		Module1.DestroyHeaderProperties((qpid.framing.AMQHeaderBody.bi*)&owned);
-		Assert.True(owned == null);
+		ReleasesAndClearsOwnedBlock(owner => Module1.DestroySession((qpid.client.Session_0_10*)owner));
+		ReleasesAndClearsOwnedBlock(owner => Module1.DestroyXaResultCompletion((qpid.client.ba*)owner));
+		ReleasesAndClearsOwnedBlock(owner => Module1.DestroyClosedException((qpid.ClosedException*)owner));
+		ReleasesAndClearsOwnedBlock(owner => Module1.DestroySequenceSet((qpid.framing.SequenceSet*)owner));
+		ReleasesAndClearsOwnedBlock(owner => Module1.DestroyRangeContainer((qpid.bf*)owner));
+		ReleasesAndClearsOwnedBlock(owner => Module1.DestroyHeaderProperties((qpid.framing.AMQHeaderBody.bi*)owner));
 	}
 
 	[Fact]
