@@ -1290,11 +1290,10 @@ internal partial class Module1
 			// int arithmetic.
 			return ((hours * 60L + minutes) * 60L + seconds) * 1000000L + fs;
 		}
-		// Negating int.MinValue leaves it negative, so that extreme input is not made positive
-		// here.
-		int absHours = hours < 0 ? -hours : hours;
-		int absMinutes = minutes < 0 ? -minutes : minutes;
-		int absSeconds = seconds < 0 ? -seconds : seconds;
+		// Each part widens to long before it is negated, so int.MinValue is made positive too.
+		long absHours = hours < 0 ? -(long)hours : hours;
+		long absMinutes = minutes < 0 ? -(long)minutes : minutes;
+		long absSeconds = seconds < 0 ? -(long)seconds : seconds;
 		long absFs = fs < 0L ? -fs : fs;
 		// The fraction is subtracted separately so its sign follows the total rather than its own
 		// sign.
@@ -1339,7 +1338,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Standard stream-argument checks. Null and negative values are rejected before the range
-	/// check, so offset + count is only summed for non-negative inputs.
+	/// check, so it only sees non-negative inputs.
 	/// </summary>
 	internal static void ValidateBufferArguments(byte[] buffer, int offset, int count)
 	{
@@ -1355,9 +1354,9 @@ internal partial class Module1
 		{
 			throw new ArgumentOutOfRangeException("count");
 		}
-		// Very large offset and count can overflow int and wrap negative, which would pass this
-		// check.
-		if (offset + count > buffer.Length)
+		// Compares count with the room after offset, so a large offset and count cannot overflow
+		// int and pass this check.
+		if (count > buffer.Length - offset)
 		{
 			throw new ArgumentException("offset + count");
 		}
