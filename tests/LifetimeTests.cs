@@ -14,6 +14,8 @@ public unsafe class LifetimeTests
 
 	private static void SecondProcessEntry() => calls.Add("process, second");
 
+	private static void FailingEntry() => throw new InvalidOperationException("exit entry");
+
 	// Appends an encoded entry to an exit list whose end pointer is stored encoded.
 	private static void AddExitEntry(ref void *end, delegate*<void> entry)
 	{
@@ -95,6 +97,25 @@ public unsafe class LifetimeTests
 		Assert.Equal(__enative_startup_state.__uninitialized, Module1.__native_startup_state);
 		Restart();
 		Assert.Equal(1, Module1.lg);
+	}
+
+	[Fact]
+	public void CleanupThatFailsKeepsTheFirstFailureInside()
+	{
+		void *end = Module1.__onexitend_app_domain;
+		AddExitEntry(ref Module1.__onexitend_app_domain, &FailingEntry);
+		Exception first = new Exception("stage");
+		try
+		{
+			b.ModuleLoadException exception = Assert.Throws<b.ModuleLoadException>(() => Module1.Cleanup(null, first));
+			Assert.Same(first, exception.InnerException);
+			Assert.Equal("exit entry", ((Exception)exception.Data["CleanupException"]).Message);
+		}
+		finally
+		{
+			Module1.__onexitend_app_domain = end;
+			Module1.lg++;
+		}
 	}
 
 	[Fact]
