@@ -1,5 +1,5 @@
 // Stand-ins for the native types of outside code that Module1.cs names: the messaging client
-// library (qpid.*), the C++ standard library (std.*), Boost (boost.*) and the C runtime and
+// library's, the C++ standard library's (std.*), Boost's (boost.*) and the C runtime and
 // Windows types. Module1 only passes pointers to them to native code, so each is an opaque
 // empty struct; a field stands only where the module's own code reads one.
 
