@@ -7,7 +7,7 @@ internal partial class Module1
 {
 	// Live app domains of this module: Initialize counts up, Cleanup and DomainUnload count down.
 	[FixedAddressValueType]
-	internal static int lg;
+	internal static int liveDomainCount;
 
 	// The loader reasons IsSafeForManagedCode reads. Nothing records one on this platform, so
 	// both stay uint.MaxValue, which stands for none.
@@ -22,25 +22,25 @@ internal partial class Module1
 
 	// Per-process stage done.
 	[FixedAddressValueType]
-	internal static bool lc;
+	internal static bool perProcessInitialized;
 
 	// Native stage done.
 	[FixedAddressValueType]
-	internal static bool lf;
+	internal static bool nativeInitialized;
 
 	// Native stage ran from the module's start, so teardown owes _cexit.
 	[FixedAddressValueType]
-	internal static bool lj;
+	internal static bool needsCexit;
 
 	// Begin and end of the process exit list, both encoded, and its capacity.
 	[FixedAddressValueType]
-	internal unsafe static void *nh;
+	internal unsafe static void *__onexitbegin_m;
 
 	[FixedAddressValueType]
-	internal unsafe static void *ni;
+	internal unsafe static void *__onexitend_m;
 
 	[FixedAddressValueType]
-	internal static ulong ng;
+	internal static ulong __exit_list_size_m;
 
 	/// <summary>
 	/// The module's start: it runs the first time Module1 is used.
@@ -132,7 +132,7 @@ internal partial class Module1
 	internal static void InitializeNative()
 	{
 		nativeProgress = b.Progress.State.Started;
-		if (bbd() && !lf)
+		if (bbd() && !nativeInitialized)
 		{
 			if (!IsSafeForManagedCode())
 			{
@@ -140,8 +140,8 @@ internal partial class Module1
 			}
 			__native_startup_state = __enative_startup_state.__initializing;
 			__native_startup_state = __enative_startup_state.__initialized;
-			lf = true;
-			lj = true;
+			nativeInitialized = true;
+			needsCexit = true;
 		}
 		nativeProgress = b.Progress.State.Finished;
 	}
@@ -149,10 +149,10 @@ internal partial class Module1
 	internal static void InitializePerProcess()
 	{
 		perProcessProgress = b.Progress.State.Started;
-		if (bbc() && !lc)
+		if (bbc() && !perProcessInitialized)
 		{
 			_initatexit_m();
-			lc = true;
+			perProcessInitialized = true;
 		}
 		perProcessProgress = b.Progress.State.Finished;
 	}
@@ -173,8 +173,8 @@ internal partial class Module1
 
 	internal unsafe static void _exit_callback()
 	{
-		RunExitList(ref nh, ref ni);
-		ng = 0ul;
+		RunExitList(ref __onexitbegin_m, ref __onexitend_m);
+		__exit_list_size_m = 0ul;
 	}
 
 	/// <summary>

@@ -793,9 +793,9 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool NeedsInitialization()
 	{
-		// Initialization is needed when the first flag is set but lc has not yet been marked, or
-		// when the second flag is set, lf is clear and native startup has not begun.
-		return (bbc() && !lc) || (bbd() && !lf && __native_startup_state == __enative_startup_state.__uninitialized);
+		// Initialization is needed when the per-process stage exists but has not run, or when the
+		// native stage exists, has not run and native startup has not begun.
+		return (bbc() && !perProcessInitialized) || (bbd() && !nativeInitialized && __native_startup_state == __enative_startup_state.__uninitialized);
 	}
 
 	internal static void ResetDomainInitialized()
@@ -857,20 +857,20 @@ internal partial class Module1
 
 	/// <summary>
 	/// Runs exit callbacks for the default domain, then clears the state flags so a later load
-	/// starts from scratch. _cexit runs only when lj is set, and the native startup state is then
-	/// reset to uninitialized to match.
+	/// starts from scratch. _cexit runs only when needsCexit is set, and the native startup state is
+	/// then reset to uninitialized to match.
 	/// </summary>
 	internal unsafe static int UninitializeDefaultDomain(void *cookie)
 	{
 		_exit_callback();
-		lc = false;
-		if (lj)
+		perProcessInitialized = false;
+		if (needsCexit)
 		{
 			_cexit();
 			__native_startup_state = __enative_startup_state.__uninitialized;
-			lj = false;
+			needsCexit = false;
 		}
-		lf = false;
+		nativeInitialized = false;
 		// Always 0, since the callback reports no failure.
 		return 0;
 	}
@@ -880,12 +880,12 @@ internal partial class Module1
 	internal static void DomainUnload(object source, EventArgs arguments)
 	{
 		// Nothing runs unless this domain finished initialization, so a domain that failed to load
-		// does not decrement lg.
+		// does not decrement liveDomainCount.
 		if (domainInitialized != 0 && Interlocked.Exchange(ref domainUninitialized, 1) == 0)
 		{
-			// lg counts live domains. The domain whose decrement reaches zero also runs the
+			// liveDomainCount counts live domains. The one whose decrement reaches zero also runs the
 			// process-wide teardown in bbw.
-			bool lastDomain = Interlocked.Decrement(ref lg) == 0;
+			bool lastDomain = Interlocked.Decrement(ref liveDomainCount) == 0;
 			// The per-domain callbacks run before process teardown, so they can still rely on
 			// process-wide state.
 			_app_exit_callback();
@@ -904,7 +904,7 @@ internal partial class Module1
 		{
 			// Same last-domain rule as DomainUnload: the zero result selects process-wide
 			// teardown.
-			bool lastDomain = Interlocked.Decrement(ref lg) == 0;
+			bool lastDomain = Interlocked.Decrement(ref liveDomainCount) == 0;
 			RunAppExitCallbacks();
 			if (lastDomain)
 			{
@@ -941,11 +941,11 @@ internal partial class Module1
 			}
 			finally
 			{
-				Interlocked.Increment(ref lg);
+				Interlocked.Increment(ref liveDomainCount);
 				countIncremented = true;
 			}
-			// Any failure from here on leaves lg incremented, which is why the catch blocks call
-			// Cleanup.
+			// Any failure from here on leaves liveDomainCount incremented, which is why the catch
+			// blocks call Cleanup.
 			bbt(support);
 		}
 		catch (Exception exception)
@@ -1072,9 +1072,9 @@ internal partial class Module1
 		if (ConstructAndCheckLock())
 		{
 			IntPtr memory = Marshal.AllocHGlobal(256);
-			nh = (delegate*<void>*)_encode_pointer(memory.ToPointer());
-			ni = nh;
-			ng = 32ul;
+			__onexitbegin_m = (delegate*<void>*)_encode_pointer(memory.ToPointer());
+			__onexitend_m = __onexitbegin_m;
+			__exit_list_size_m = 32ul;
 			result = 1;
 		}
 		return result;

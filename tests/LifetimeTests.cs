@@ -47,9 +47,9 @@ public unsafe class LifetimeTests
 		Assert.Equal(b.Progress.State.Finished, Module1.perProcessProgress);
 		Assert.Equal(b.Progress.State.Finished, Module1.perAppDomainProgress);
 		Assert.Equal(1, Module1.domainInitialized);
-		Assert.Equal(1, Module1.lg);
-		Assert.True(Module1.__onexitbegin_app_domain != null && Module1.nh != null);
-		Assert.Equal(32ul, Module1.ng);
+		Assert.Equal(1, Module1.liveDomainCount);
+		Assert.True(Module1.__onexitbegin_app_domain != null && Module1.__onexitbegin_m != null);
+		Assert.Equal(32ul, Module1.__exit_list_size_m);
 		Assert.Equal(2, Module1.lockRefCount);
 		Assert.True(Module1.IsLockConstructed());
 		Assert.False(Module1.NeedsInitialization());
@@ -68,7 +68,7 @@ public unsafe class LifetimeTests
 			Assert.Contains("initialize the default appdomain", exception.Message);
 			Assert.IsType<InvalidOperationException>(exception.InnerException);
 			Assert.Equal(b.Progress.State.Started, Module1.nativeProgress);
-			Assert.Equal(0, Module1.lg);
+			Assert.Equal(0, Module1.liveDomainCount);
 		}
 		finally
 		{
@@ -83,20 +83,20 @@ public unsafe class LifetimeTests
 	{
 		calls.Clear();
 		AddExitEntry(ref Module1.__onexitend_app_domain, &AppDomainEntry);
-		AddExitEntry(ref Module1.ni, &FirstProcessEntry);
-		AddExitEntry(ref Module1.ni, &SecondProcessEntry);
+		AddExitEntry(ref Module1.__onexitend_m, &FirstProcessEntry);
+		AddExitEntry(ref Module1.__onexitend_m, &SecondProcessEntry);
 
 		Module1.DomainUnload(null, EventArgs.Empty);
 		Module1.DomainUnload(null, EventArgs.Empty);
 
 		Assert.Equal(new[] { "app domain", "process, second", "process, first" }, calls);
-		Assert.Equal(0, Module1.lg);
-		Assert.True(Module1.__onexitbegin_app_domain == null && Module1.nh == null && Module1.ni == null);
+		Assert.Equal(0, Module1.liveDomainCount);
+		Assert.True(Module1.__onexitbegin_app_domain == null && Module1.__onexitbegin_m == null && Module1.__onexitend_m == null);
 		Assert.False(Module1.IsLockConstructed());
-		Assert.False(Module1.lc || Module1.lf || Module1.lj);
+		Assert.False(Module1.perProcessInitialized || Module1.nativeInitialized || Module1.needsCexit);
 		Assert.Equal(__enative_startup_state.__uninitialized, Module1.__native_startup_state);
 		Restart();
-		Assert.Equal(1, Module1.lg);
+		Assert.Equal(1, Module1.liveDomainCount);
 	}
 
 	[Fact]
@@ -114,7 +114,7 @@ public unsafe class LifetimeTests
 		finally
 		{
 			Module1.__onexitend_app_domain = end;
-			Module1.lg++;
+			Module1.liveDomainCount++;
 		}
 	}
 
