@@ -59,21 +59,21 @@ internal partial class Module1
 		}
 	}
 
-	[MethodImpl(MethodImplOptions.Unmanaged), System.Runtime.InteropServices.DllImport("modulenative", CallingConvention = CallingConvention.Cdecl, EntryPoint = "bek", SetLastError = true), SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void bek(std.bx *p0);
+	[MethodImpl(MethodImplOptions.Unmanaged), System.Runtime.InteropServices.DllImport("modulenative", CallingConvention = CallingConvention.Cdecl, EntryPoint = "DestroyRangeStorage", SetLastError = true), SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void DestroyRangeStorage(std.bx *p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged), System.Runtime.InteropServices.DllImport("modulenative", CallingConvention = CallingConvention.Cdecl, EntryPoint = "bgi", SetLastError = true), SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void bgi(boost.optional_detail.dz *p0);
+	[MethodImpl(MethodImplOptions.Unmanaged), System.Runtime.InteropServices.DllImport("modulenative", CallingConvention = CallingConvention.Cdecl, EntryPoint = "DestroyOptional", SetLastError = true), SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void DestroyOptional(boost.optional_detail.dz *p0);
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool bbc()
+	internal static bool HasPerProcessInitialization()
 	{
 		// The module has per-process initialization.
 		return true;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool bbd()
+	internal static bool HasNativeInitialization()
 	{
 		// The module has native initialization.
 		return true;
@@ -83,7 +83,7 @@ internal partial class Module1
 	/// The start's work. Each stage first records the message that names it, so a failure is
 	/// reported with that text, and moves its progress field from NotStarted to Finished.
 	/// </summary>
-	internal unsafe static void bbt(b.LanguageSupport *support)
+	internal unsafe static void RunInitializationStages(b.LanguageSupport *support)
 	{
 		ResetDomainInitialized();
 		ResetDomainUninitialized();
@@ -123,7 +123,7 @@ internal partial class Module1
 	/// <summary>
 	/// The default domain's part. Statics are per app domain here, so it runs where it is called.
 	/// </summary>
-	internal static void bbf()
+	internal static void RunDefaultDomainStages()
 	{
 		InitializeNative();
 		InitializePerProcess();
@@ -132,7 +132,7 @@ internal partial class Module1
 	internal static void InitializeNative()
 	{
 		nativeProgress = b.Progress.State.Started;
-		if (bbd() && !nativeInitialized)
+		if (HasNativeInitialization() && !nativeInitialized)
 		{
 			if (!IsSafeForManagedCode())
 			{
@@ -149,7 +149,7 @@ internal partial class Module1
 	internal static void InitializePerProcess()
 	{
 		perProcessProgress = b.Progress.State.Started;
-		if (bbc() && !perProcessInitialized)
+		if (HasPerProcessInitialization() && !perProcessInitialized)
 		{
 			_initatexit_m();
 			perProcessInitialized = true;
@@ -160,7 +160,7 @@ internal partial class Module1
 	/// <summary>
 	/// Process-wide teardown, run when the last domain goes.
 	/// </summary>
-	internal unsafe static void bbw()
+	internal unsafe static void UninitializeProcess()
 	{
 		UninitializeDefaultDomain(null);
 	}
@@ -200,18 +200,18 @@ internal partial class Module1
 		DestructLock();
 	}
 
-	internal unsafe static void bcw(object lockObject)
+	internal unsafe static void StoreLockObject(object lockObject)
 	{
 		lockHandle = GCHandle.ToIntPtr(GCHandle.Alloc(lockObject)).ToPointer();
 	}
 
-	internal static object bcx()
+	internal static object GetLockObject()
 	{
 		ValueType handle = GetLockHandle();
 		return handle == null ? null : ((GCHandle)handle).Target;
 	}
 
-	internal unsafe static void bcy()
+	internal unsafe static void FreeLockObject()
 	{
 		((GCHandle)GetLockHandle()).Free();
 		lockHandle = null;

@@ -795,7 +795,8 @@ internal partial class Module1
 	{
 		// Initialization is needed when the per-process stage exists but has not run, or when the
 		// native stage exists, has not run and native startup has not begun.
-		return (bbc() && !perProcessInitialized) || (bbd() && !nativeInitialized && __native_startup_state == __enative_startup_state.__uninitialized);
+		return (HasPerProcessInitialization() && !perProcessInitialized) ||
+			(HasNativeInitialization() && !nativeInitialized && __native_startup_state == __enative_startup_state.__uninitialized);
 	}
 
 	internal static void ResetDomainInitialized()
@@ -835,9 +836,10 @@ internal partial class Module1
 
 	internal unsafe static void InitializeDefaultAppDomain(b.LanguageSupport *support)
 	{
-		// The message is set before the work, so a failure in bbf is reported with this text.
+		// The message is set before the work, so a failure in RunDefaultDomainStages is reported
+		// with this text.
 		SetErrorMessage((c*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-		bbf();
+		RunDefaultDomainStages();
 	}
 
 	[DebuggerStepThrough]
@@ -884,14 +886,14 @@ internal partial class Module1
 		if (domainInitialized != 0 && Interlocked.Exchange(ref domainUninitialized, 1) == 0)
 		{
 			// liveDomainCount counts live domains. The one whose decrement reaches zero also runs the
-			// process-wide teardown in bbw.
+			// process-wide teardown in UninitializeProcess.
 			bool lastDomain = Interlocked.Decrement(ref liveDomainCount) == 0;
 			// The per-domain callbacks run before process teardown, so they can still rely on
 			// process-wide state.
 			_app_exit_callback();
 			if (lastDomain)
 			{
-				bbw();
+				UninitializeProcess();
 			}
 		}
 	}
@@ -908,7 +910,7 @@ internal partial class Module1
 			RunAppExitCallbacks();
 			if (lastDomain)
 			{
-				bbw();
+				UninitializeProcess();
 			}
 		}
 		catch (Exception exception)
@@ -946,7 +948,7 @@ internal partial class Module1
 			}
 			// Any failure from here on leaves liveDomainCount incremented, which is why the catch
 			// blocks call Cleanup.
-			bbt(support);
+			RunInitializationStages(support);
 		}
 		catch (Exception exception)
 		{
@@ -1029,7 +1031,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool IsLockConstructed()
 	{
-		return bcx() != null;
+		return GetLockObject() != null;
 	}
 
 	[DebuggerStepThrough]
@@ -1039,7 +1041,7 @@ internal partial class Module1
 		{
 			object lockObject = new object();
 			lockHandle = null;
-			bcw(lockObject);
+			StoreLockObject(lockObject);
 			lockRefCount = 0;
 		}
 		lockRefCount = lockRefCount + 1;
@@ -1061,7 +1063,7 @@ internal partial class Module1
 		lockRefCount = lockRefCount - 1;
 		if (lockRefCount == 0)
 		{
-			bcy();
+			FreeLockObject();
 		}
 	}
 
@@ -1114,7 +1116,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyRangeContainer(qpid.bf *container)
 	{
-		bek((std.bx*)container);
+		DestroyRangeStorage((std.bx*)container);
 	}
 
 	/// <summary>
@@ -1151,12 +1153,12 @@ internal partial class Module1
 
 	internal unsafe static void DestroyHeaderProperties(qpid.framing.AMQHeaderBody.bi *properties)
 	{
-		bgi((boost.optional_detail.dz*)properties);
+		DestroyOptional((boost.optional_detail.dz*)properties);
 	}
 
 	internal unsafe static void DestroySequenceSet(qpid.framing.SequenceSet *set)
 	{
-		bek((std.bx*)set);
+		DestroyRangeStorage((std.bx*)set);
 	}
 
 	internal unsafe static void DestroyXaResultCompletion(qpid.client.ba *completion)

@@ -61,5 +61,5 @@ static void release_owned(void **object)
 void DestroyCompletion(void *completion) { release_owned(completion); }
 void DestroySessionBase(void *session) { release_owned(session); }
 void DestroyQpidException(void *exception) { release_owned(exception); }
-void bek(void *container) { release_owned(container); }
-void bgi(void *optional) { release_owned(optional); }
+void DestroyRangeStorage(void *container) { release_owned(container); }
+void DestroyOptional(void *optional) { release_owned(optional); }
