@@ -47,7 +47,7 @@ internal partial class Module1
 	/// </summary>
 	unsafe static Module1()
 	{
-		b.LanguageSupport support;
+		ModuleDetails.LanguageSupport support;
 		ConstructLanguageSupport(&support);
 		try
 		{
@@ -83,7 +83,7 @@ internal partial class Module1
 	/// The start's work. Each stage first records the message that names it, so a failure is
 	/// reported with that text, and moves its progress field from NotStarted to Finished.
 	/// </summary>
-	internal unsafe static void RunInitializationStages(b.LanguageSupport *support)
+	internal unsafe static void RunInitializationStages(ModuleDetails.LanguageSupport *support)
 	{
 		ResetDomainInitialized();
 		ResetDomainUninitialized();
@@ -94,16 +94,16 @@ internal partial class Module1
 		ResetPerAppDomainProgress();
 		isDefaultDomain = AppDomain.CurrentDomain.IsDefaultAppDomain();
 
-		SetErrorMessage((c*)support, "The C++ module failed to load during vtable initialization.\n");
-		vtablesProgress = b.Progress.State.Started;
+		SetErrorMessage((MessageRoot*)support, "The C++ module failed to load during vtable initialization.\n");
+		vtablesProgress = ModuleDetails.Progress.State.Started;
 		// No native vtables need fixing up here, so the stage has nothing more to run.
-		vtablesProgress = b.Progress.State.Finished;
+		vtablesProgress = ModuleDetails.Progress.State.Finished;
 
 		if (isDefaultDomain)
 		{
-			SetErrorMessage((c*)support, "The C++ module failed to load during native initialization.\n");
+			SetErrorMessage((MessageRoot*)support, "The C++ module failed to load during native initialization.\n");
 			InitializeNative();
-			SetErrorMessage((c*)support, "The C++ module failed to load during process initialization.\n");
+			SetErrorMessage((MessageRoot*)support, "The C++ module failed to load during process initialization.\n");
 			InitializePerProcess();
 		}
 		else if (NeedsInitialization())
@@ -111,10 +111,10 @@ internal partial class Module1
 			InitializeDefaultAppDomain(support);
 		}
 
-		SetErrorMessage((c*)support, "The C++ module failed to load during appdomain initialization.\n");
-		perAppDomainProgress = b.Progress.State.Started;
+		SetErrorMessage((MessageRoot*)support, "The C++ module failed to load during appdomain initialization.\n");
+		perAppDomainProgress = ModuleDetails.Progress.State.Started;
 		_initatexit_app_domain();
-		perAppDomainProgress = b.Progress.State.Finished;
+		perAppDomainProgress = ModuleDetails.Progress.State.Finished;
 
 		domainInitialized = 1;
 		InitializeUninitializer(support);
@@ -131,7 +131,7 @@ internal partial class Module1
 
 	internal static void InitializeNative()
 	{
-		nativeProgress = b.Progress.State.Started;
+		nativeProgress = ModuleDetails.Progress.State.Started;
 		if (HasNativeInitialization() && !nativeInitialized)
 		{
 			if (!IsSafeForManagedCode())
@@ -143,18 +143,18 @@ internal partial class Module1
 			nativeInitialized = true;
 			needsCexit = true;
 		}
-		nativeProgress = b.Progress.State.Finished;
+		nativeProgress = ModuleDetails.Progress.State.Finished;
 	}
 
 	internal static void InitializePerProcess()
 	{
-		perProcessProgress = b.Progress.State.Started;
+		perProcessProgress = ModuleDetails.Progress.State.Started;
 		if (HasPerProcessInitialization() && !perProcessInitialized)
 		{
 			_initatexit_m();
 			perProcessInitialized = true;
 		}
-		perProcessProgress = b.Progress.State.Finished;
+		perProcessProgress = ModuleDetails.Progress.State.Finished;
 	}
 
 	/// <summary>

@@ -12,16 +12,16 @@ using System.Transactions;
 internal partial class Module1
 {
 	[FixedAddressValueType]
-	internal static b.Progress.State vtablesProgress;
+	internal static ModuleDetails.Progress.State vtablesProgress;
 
 	[FixedAddressValueType]
 	internal static bool isDefaultDomain;
 
 	[FixedAddressValueType]
-	internal static b.Progress.State perAppDomainProgress;
+	internal static ModuleDetails.Progress.State perAppDomainProgress;
 
 	[FixedAddressValueType]
-	internal static b.Progress.State nativeProgress;
+	internal static ModuleDetails.Progress.State nativeProgress;
 
 	[FixedAddressValueType]
 	internal static int domainUninitialized;
@@ -30,7 +30,7 @@ internal partial class Module1
 	internal static int domainInitialized;
 
 	[FixedAddressValueType]
-	internal static b.Progress.State perProcessProgress;
+	internal static ModuleDetails.Progress.State perProcessProgress;
 
 	[FixedAddressValueType]
 	internal static ulong __exit_list_size_app_domain;
@@ -61,7 +61,7 @@ internal partial class Module1
 
 	public static void ThrowModuleLoadException(string p0, Exception p1)
 	{
-		throw new b.ModuleLoadException(p0, p1);
+		throw new ModuleDetails.ModuleLoadException(p0, p1);
 	}
 
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
@@ -73,7 +73,7 @@ internal partial class Module1
 	public static void ThrowNestedModuleLoadException(Exception p0, Exception p1)
 	{
 		// The first failure stays the inner exception; the one that cleanup raised rides along.
-		b.ModuleLoadException exception = new b.ModuleLoadException("The C++ module failed to load, and cleanup after the failure failed too.\n", p0);
+		ModuleDetails.ModuleLoadException exception = new ModuleDetails.ModuleLoadException("The C++ module failed to load, and cleanup after the failure failed too.\n", p0);
 		exception.Data["CleanupException"] = p1;
 		throw exception;
 	}
@@ -816,38 +816,38 @@ internal partial class Module1
 
 	internal static void ResetVtablesProgress()
 	{
-		vtablesProgress = b.Progress.State.NotStarted;
+		vtablesProgress = ModuleDetails.Progress.State.NotStarted;
 	}
 
 	internal static void ResetNativeProgress()
 	{
-		nativeProgress = b.Progress.State.NotStarted;
+		nativeProgress = ModuleDetails.Progress.State.NotStarted;
 	}
 
 	internal static void ResetPerProcessProgress()
 	{
-		perProcessProgress = b.Progress.State.NotStarted;
+		perProcessProgress = ModuleDetails.Progress.State.NotStarted;
 	}
 
 	internal static void ResetPerAppDomainProgress()
 	{
-		perAppDomainProgress = b.Progress.State.NotStarted;
+		perAppDomainProgress = ModuleDetails.Progress.State.NotStarted;
 	}
 
-	internal unsafe static void InitializeDefaultAppDomain(b.LanguageSupport *support)
+	internal unsafe static void InitializeDefaultAppDomain(ModuleDetails.LanguageSupport *support)
 	{
 		// The message is set before the work, so a failure in RunDefaultDomainStages is reported
 		// with this text.
-		SetErrorMessage((c*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+		SetErrorMessage((MessageRoot*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
 		RunDefaultDomainStages();
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void InitializeUninitializer(b.LanguageSupport *support)
+	internal unsafe static void InitializeUninitializer(ModuleDetails.LanguageSupport *support)
 	{
 		// Same pattern: the message names the unload-registration stage in case the registration
 		// throws.
-		SetErrorMessage((c*)support, "The C++ module failed to load during registration for the unload events.\n");
+		SetErrorMessage((MessageRoot*)support, "The C++ module failed to load during registration for the unload events.\n");
 		// Ties DomainUnload to the unload events so the shutdown path above runs.
 		RegisterModuleUninitializer(new EventHandler(DomainUnload));
 	}
@@ -900,7 +900,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-	internal unsafe static void Cleanup(b.LanguageSupport *support, Exception innerException)
+	internal unsafe static void Cleanup(ModuleDetails.LanguageSupport *support, Exception innerException)
 	{
 		try
 		{
@@ -926,7 +926,7 @@ internal partial class Module1
 
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
 	[DebuggerStepThrough]
-	internal unsafe static void Initialize(b.LanguageSupport *support)
+	internal unsafe static void Initialize(ModuleDetails.LanguageSupport *support)
 	{
 		bool countIncremented = false;
 		RuntimeHelpers.PrepareConstrainedRegions();
@@ -934,7 +934,7 @@ internal partial class Module1
 		{
 			// Sets the generic message first, so a failure before any more specific step still
 			// reports a message.
-			SetErrorMessage((c*)support, "The C++ module failed to load.\n");
+			SetErrorMessage((MessageRoot*)support, "The C++ module failed to load.\n");
 			RuntimeHelpers.PrepareConstrainedRegions();
 			// The empty try with a finally makes the increment and the flag update uninterruptible
 			// by thread aborts, so the two cannot disagree.
@@ -958,7 +958,7 @@ internal partial class Module1
 			}
 			// Uses whatever message the last completed step stored, so the error names the stage
 			// that failed.
-			ThrowModuleLoadException(GetErrorMessage((c*)support), exception);
+			ThrowModuleLoadException(GetErrorMessage((MessageRoot*)support), exception);
 		}
 		catch
 		{
@@ -966,23 +966,23 @@ internal partial class Module1
 			{
 				Cleanup(support, null);
 			}
-			ThrowModuleLoadException(GetErrorMessage((c*)support), null);
+			ThrowModuleLoadException(GetErrorMessage((MessageRoot*)support), null);
 		}
 	}
 
-	internal unsafe static b.LanguageSupport *ConstructLanguageSupport(b.LanguageSupport *support)
+	internal unsafe static ModuleDetails.LanguageSupport *ConstructLanguageSupport(ModuleDetails.LanguageSupport *support)
 	{
-		AllocateHandle((c*)support);
+		AllocateHandle((MessageRoot*)support);
 		return support;
 	}
 
-	internal unsafe static void DestroyLanguageSupport(b.LanguageSupport *support)
+	internal unsafe static void DestroyLanguageSupport(ModuleDetails.LanguageSupport *support)
 	{
-		FreeHandle((c*)support);
+		FreeHandle((MessageRoot*)support);
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static c *AllocateHandle(c *root)
+	internal unsafe static MessageRoot *AllocateHandle(MessageRoot *root)
 	{
 		GCHandle handle = GCHandle.Alloc(null);
 		*(IntPtr*)root = GCHandle.ToIntPtr(handle);
@@ -990,7 +990,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static void FreeHandle(c *root)
+	internal unsafe static void FreeHandle(MessageRoot *root)
 	{
 		// The handle must have come from AllocateHandle. The slot is zeroed after freeing, so a
 		// stale value is not reused.
@@ -1000,7 +1000,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal unsafe static c *SetErrorMessage(c *root, string text)
+	internal unsafe static MessageRoot *SetErrorMessage(MessageRoot *root, string text)
 	{
 		// Replaces the target, so only the most recent message is kept.
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)root);
@@ -1008,7 +1008,7 @@ internal partial class Module1
 		return root;
 	}
 
-	internal unsafe static string GetErrorMessage(c *root)
+	internal unsafe static string GetErrorMessage(MessageRoot *root)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)root);
 		// Returns null if no message was ever set.
@@ -1098,7 +1098,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static ModuleHandle GetModuleHandle()
 	{
-		return typeof(b.ThisModule).Module.ModuleHandle;
+		return typeof(ModuleDetails.ThisModule).Module.ModuleHandle;
 	}
 
 	[DebuggerStepThrough]

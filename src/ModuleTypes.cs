@@ -4,7 +4,7 @@ using System;
 /// One pointer-sized slot: AllocateHandle stores a GCHandle's IntPtr in it, which holds the
 /// module's current load-error message.
 /// </summary>
-internal struct c
+internal struct MessageRoot
 {
 	internal IntPtr handle;
 }
@@ -16,7 +16,7 @@ internal enum __enative_startup_state
 	__initialized
 }
 
-namespace b
+namespace ModuleDetails
 {
 	internal static class Progress
 	{
@@ -29,11 +29,12 @@ namespace b
 	}
 
 	/// <summary>
-	/// Kept on the stack by the module's start; Initialize reaches its message slot as c*.
+	/// Kept on the stack by the module's start; Initialize reaches its message slot as
+	/// MessageRoot*.
 	/// </summary>
 	internal struct LanguageSupport
 	{
-		internal c messageSlot;
+		internal MessageRoot messageSlot;
 	}
 
 	/// <summary>

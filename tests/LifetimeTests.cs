@@ -27,7 +27,7 @@ public unsafe class LifetimeTests
 	// Starts the module again, the way its static constructor first did.
 	private static void Restart()
 	{
-		b.LanguageSupport support;
+		ModuleDetails.LanguageSupport support;
 		Module1.ConstructLanguageSupport(&support);
 		try
 		{
@@ -42,10 +42,10 @@ public unsafe class LifetimeTests
 	[Fact]
 	public void FirstUseStartsEveryStage()
 	{
-		Assert.Equal(b.Progress.State.Finished, Module1.vtablesProgress);
-		Assert.Equal(b.Progress.State.Finished, Module1.nativeProgress);
-		Assert.Equal(b.Progress.State.Finished, Module1.perProcessProgress);
-		Assert.Equal(b.Progress.State.Finished, Module1.perAppDomainProgress);
+		Assert.Equal(ModuleDetails.Progress.State.Finished, Module1.vtablesProgress);
+		Assert.Equal(ModuleDetails.Progress.State.Finished, Module1.nativeProgress);
+		Assert.Equal(ModuleDetails.Progress.State.Finished, Module1.perProcessProgress);
+		Assert.Equal(ModuleDetails.Progress.State.Finished, Module1.perAppDomainProgress);
 		Assert.Equal(1, Module1.domainInitialized);
 		Assert.Equal(1, Module1.liveDomainCount);
 		Assert.True(Module1.__onexitbegin_app_domain != null && Module1.__onexitbegin_m != null);
@@ -64,10 +64,10 @@ public unsafe class LifetimeTests
 		{
 			Assert.False(Module1.IsSafeForManagedCode());
 			Assert.True(Module1.NeedsInitialization());
-			b.ModuleLoadException exception = Assert.Throws<b.ModuleLoadException>(Restart);
+			ModuleDetails.ModuleLoadException exception = Assert.Throws<ModuleDetails.ModuleLoadException>(Restart);
 			Assert.Contains("initialize the default appdomain", exception.Message);
 			Assert.IsType<InvalidOperationException>(exception.InnerException);
-			Assert.Equal(b.Progress.State.Started, Module1.nativeProgress);
+			Assert.Equal(ModuleDetails.Progress.State.Started, Module1.nativeProgress);
 			Assert.Equal(0, Module1.liveDomainCount);
 		}
 		finally
@@ -75,7 +75,7 @@ public unsafe class LifetimeTests
 			Module1.__native_dllmain_reason = uint.MaxValue;
 			Restart();
 		}
-		Assert.Equal(b.Progress.State.Finished, Module1.nativeProgress);
+		Assert.Equal(ModuleDetails.Progress.State.Finished, Module1.nativeProgress);
 	}
 
 	[Fact]
@@ -107,7 +107,7 @@ public unsafe class LifetimeTests
 		Exception first = new Exception("stage");
 		try
 		{
-			b.ModuleLoadException exception = Assert.Throws<b.ModuleLoadException>(() => Module1.Cleanup(null, first));
+			ModuleDetails.ModuleLoadException exception = Assert.Throws<ModuleDetails.ModuleLoadException>(() => Module1.Cleanup(null, first));
 			Assert.Same(first, exception.InnerException);
 			Assert.Equal("exit entry", ((Exception)exception.Data["CleanupException"]).Message);
 		}
@@ -121,7 +121,7 @@ public unsafe class LifetimeTests
 	[Fact]
 	public void MessageSlotKeepsTheLastMessage()
 	{
-		c slot;
+		MessageRoot slot;
 		Module1.AllocateHandle(&slot);
 		Assert.Null(Module1.GetErrorMessage(&slot));
 		Module1.SetErrorMessage(&slot, "first");
