@@ -59,9 +59,9 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
 	public static extern void Sleep(uint p0);
 
-	public static void ThrowModuleLoadException(string p0, Exception p1)
+	public static void ThrowModuleLoadException(string message, Exception innerException)
 	{
-		throw new ModuleDetails.ModuleLoadException(p0, p1);
+		throw new ModuleDetails.ModuleLoadException(message, innerException);
 	}
 
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
@@ -70,19 +70,19 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged), DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true), SuppressUnmanagedCodeSecurity]
 	public static extern void RunNativeStartupStep();
 
-	public static void ThrowNestedModuleLoadException(Exception p0, Exception p1)
+	public static void ThrowNestedModuleLoadException(Exception innerException, Exception cleanupException)
 	{
 		// The first failure stays the inner exception; the one that cleanup raised rides along.
-		ModuleDetails.ModuleLoadException exception = new ModuleDetails.ModuleLoadException("The C++ module failed to load, and cleanup after the failure failed too.\n", p0);
-		exception.Data["CleanupException"] = p1;
+		ModuleDetails.ModuleLoadException exception = new ModuleDetails.ModuleLoadException("The C++ module failed to load, and cleanup after the failure failed too.\n", innerException);
+		exception.Data["CleanupException"] = cleanupException;
 		throw exception;
 	}
 
-	public static void RegisterModuleUninitializer(EventHandler p0)
+	public static void RegisterModuleUninitializer(EventHandler handler)
 	{
 		// The default domain raises no DomainUnload, so process exit runs the handler too.
-		AppDomain.CurrentDomain.DomainUnload += p0;
-		AppDomain.CurrentDomain.ProcessExit += p0;
+		AppDomain.CurrentDomain.DomainUnload += handler;
+		AppDomain.CurrentDomain.ProcessExit += handler;
 	}
 
 	[MethodImpl(MethodImplOptions.Unmanaged), System.Runtime.InteropServices.DllImport("modulenative", CallingConvention = CallingConvention.Cdecl, EntryPoint = "_cexit", SetLastError = true), SuppressUnmanagedCodeSecurity]
