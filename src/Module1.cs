@@ -1074,7 +1074,7 @@ internal partial class Module1
 		if (ConstructAndCheckLock())
 		{
 			IntPtr memory = Marshal.AllocHGlobal(256);
-			__onexitbegin_m = (delegate*<void>*)_encode_pointer(memory.ToPointer());
+			__onexitbegin_m = _encode_pointer(memory.ToPointer());
 			__onexitend_m = __onexitbegin_m;
 			__exit_list_size_m = 32ul;
 			result = 1;
@@ -1088,7 +1088,7 @@ internal partial class Module1
 		if (ConstructAndCheckLock())
 		{
 			IntPtr memory = Marshal.AllocHGlobal(256);
-			__onexitbegin_app_domain = (delegate*<void>*)_encode_pointer(memory.ToPointer());
+			__onexitbegin_app_domain = _encode_pointer(memory.ToPointer());
 			__onexitend_app_domain = __onexitbegin_app_domain;
 			__exit_list_size_app_domain = 32ul;
 		}
@@ -1105,7 +1105,7 @@ internal partial class Module1
 	internal unsafe static delegate*<void*> ResolveMethod(delegate*<void*> methodToken)
 	{
 		ModuleHandle module = GetModuleHandle();
-		RuntimeMethodHandle method = module.ResolveMethodHandle((int)(nint)(void*)methodToken);
+		RuntimeMethodHandle method = module.ResolveMethodHandle((int)(nint)methodToken);
 		IntPtr pointer = method.GetFunctionPointer();
 		return (delegate*<void*>)pointer.ToPointer();
 	}
@@ -1234,8 +1234,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static qpid.framing.Xid *GetXid(Apache.Qpid.Interop.XaTransaction xaTx)
 	{
-		IntPtr handle = xaTx.XidHandle;
-		return (qpid.framing.Xid*)handle.ToPointer();
+		return (qpid.framing.Xid*)xaTx.XidHandle.ToPointer();
 	}
 
 	internal unsafe static void DestroyClosedException(qpid.ClosedException *exception)
@@ -1304,7 +1303,7 @@ internal partial class Module1
 
 	internal unsafe static void Deallocate(std.il *allocator, boost.hz *ptr, ulong count)
 	{
-		delete((void*)ptr);
+		delete(ptr);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
